@@ -36,7 +36,7 @@ namespace 餐厅采购统计查询系统V2._0
             string Data = textBox_FileName.Text;
             // Keep only the last 8 characters, the length of "\DB\Data"; a path such as
             // C:\App\DB\Data gives "\DB\Data", and text shorter than 8 characters is kept whole
-            // and fails the check below.
+            // and fails the check below; "/" counts as "\", so /app/DB/Data passes too.
             string GetFileName = Data.Length >= 8 ? Data.Substring(Data.Length - 8, 8) : Data;//获取选择文件名称
             // The text box is read-only, so this placeholder, which must match the designer text,
             // remains until a file is chosen.
@@ -45,7 +45,7 @@ namespace 餐厅采购统计查询系统V2._0
                 MessageBox.Show("请选择DB目录下的Data文件！", "提示：");
                 return;
             }
-            if (GetFileName != "\\DB\\Data")
+            if (GetFileName.Replace('/', '\\') != "\\DB\\Data")
             {
                 MessageBox.Show("请务必选择DB目录下的Data文件！", "提示：");
                 return;
