@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 using 餐厅采购统计查询系统V2._0;
@@ -21,13 +20,9 @@ public class GongNengCeShi
     }
 
     #region 帮助方法
-    static Control K(Control f, string Name) { return (Control)f.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
-
-    static void DianJi(Control f, string ChuLi, EventArgs e = null)
-    {
-        try { f.GetType().GetMethod(ChuLi, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e ?? EventArgs.Empty }); }
-        catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
-    }
+    const BindingFlags SiYou = BindingFlags.NonPublic | BindingFlags.Instance;
+    static Control K(Control f, string Name) { return (Control)f.GetType().GetField(Name, SiYou).GetValue(f); }
+    static void DianJi(Control f, string ChuLi, EventArgs e = null) { f.GetType().GetMethod(ChuLi, SiYou).Invoke(f, new object[] { null, e ?? EventArgs.Empty }); }
 
     // 与“1.选择”选中文件后相同，再点“2.打开”
     void DaKaiShuJuKu(string Wenjian = "Data")
@@ -55,7 +50,7 @@ public class GongNengCeShi
             f.Close();
         };
         try { DianJi(ZhuChuangKou, AnNiu); } finally { t.Dispose(); }
-        if (CuoWu != null) ExceptionDispatchInfo.Capture(CuoWu).Throw();
+        Assert.Null(CuoWu);
     }
 
     static string[] Lie(Form f, string LieMing)
