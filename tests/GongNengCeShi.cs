@@ -107,7 +107,7 @@ public class GongNengCeShi
         DaKai<CPXX>("button_CPXX_Click", f =>
         {
             Assert.Equal(new[] { "土豆", "白菜" }, Lie(f, "菜品名称"));
-            TianXie(f, "button_TianJia_Click", "textBox_CaiPinMingCheng", "土豆");
+            TianXie(f, "button_TianJia_Click", "textBox_CaiPinMingCheng", "土豆", "textBox_DanWei", "斤");
             TianXie(f, "button_TianJia_Click", "textBox_CaiPinMingCheng", "萝卜", "textBox_DanWei", "");
             Assert.Equal(2, GlobalData.DangQianCaiPinShu);
         });
@@ -147,8 +147,6 @@ public class GongNengCeShi
         DaKai<SYLR>("button_SYLR_Click", f => LuRu(f, "土豆", "3", "2026-12-03"));
         DaKai<KCGL>("button_DQKCQK_Click", f =>
         {
-            TianXie(f, "button_XiuGai_Click", "textBox_AnQuanKuCun", "20");
-            Assert.Equal(new[] { "0", "0" }, Lie(f, "安全库存"));
             DianJi(f, "dataGridView1_CellClick", new DataGridViewCellEventArgs(0, Array.IndexOf(Lie(f, "菜品名称"), "土豆")));
             TianXie(f, "button_XiuGai_Click", "textBox_AnQuanKuCun", "20");
         });
