@@ -13,19 +13,21 @@ namespace 餐厅采购统计查询系统V2._0
         #region 1.选择数据库文件
         private void button_SelectFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
-            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog OpenFileDialog1 = new OpenFileDialog())
             {
-                GlobalData.FilePath = OpenFileDialog1.FileName;
-                // The connection string is built here, so it is ready before the open button is
-                // pressed.
-                GlobalData.DbConn_Str = GlobalData.DbConn_Str1 + GlobalData.FilePath + GlobalData.DbConn_Str2;
-                textBox_FileName.Text = GlobalData.FilePath;
-                MessageBox.Show("选择数据库文件成功，请点击打开按钮。", "提示：");
-            }
-            else
-            {
-                MessageBox.Show("打开数据库失败，请重新选择数据库文件。", "提示：");
+                if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    GlobalData.FilePath = OpenFileDialog1.FileName;
+                    // The connection string is built here, so it is ready before the open button is
+                    // pressed.
+                    GlobalData.DbConn_Str = GlobalData.DbConn_Str1 + GlobalData.FilePath + GlobalData.DbConn_Str2;
+                    textBox_FileName.Text = GlobalData.FilePath;
+                    MessageBox.Show("选择数据库文件成功，请点击打开按钮。", "提示：");
+                }
+                else
+                {
+                    MessageBox.Show("打开数据库失败，请重新选择数据库文件。", "提示：");
+                }
             }
         }
         #endregion
@@ -66,44 +68,44 @@ namespace 餐厅采购统计查询系统V2._0
         private void button_CPXX_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[菜品信息$]";
-            CPXX cKGL = new CPXX();
-            cKGL.ShowDialog();
+            using (CPXX cKGL = new CPXX())
+                cKGL.ShowDialog();
         }
         //人员及部门
         private void button_RYJBM_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[人员及部门$]";
-            RYJBM cKGL = new RYJBM();
-            cKGL.ShowDialog();
+            using (RYJBM cKGL = new RYJBM())
+                cKGL.ShowDialog();
         }
         //采购录入
         private void button_CGLR_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[采购明细$]";
-            CGLR cKGL = new CGLR();
-            cKGL.ShowDialog();
+            using (CGLR cKGL = new CGLR())
+                cKGL.ShowDialog();
         }
         //使用录入
         private void button_SYLR_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[使用明细$]";
-            SYLR cKGL = new SYLR();
-            cKGL.ShowDialog();
+            using (SYLR cKGL = new SYLR())
+                cKGL.ShowDialog();
         }
         //当前库存情况
         private void button_DQKCQK_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[库存情况$]";
-            KCGL cKGL = new KCGL();
-            cKGL.ShowDialog();
+            using (KCGL cKGL = new KCGL())
+                cKGL.ShowDialog();
         }
         //建议采购表格
         private void button_JYCGMX_Click(object sender, EventArgs e)
         {
             // This screen reads the same stock sheet as the current stock screen.
             GlobalData.Excel_Sheet = "[库存情况$]";
-            JYCGMX cKGL = new JYCGMX();
-            cKGL.ShowDialog();
+            using (JYCGMX cKGL = new JYCGMX())
+                cKGL.ShowDialog();
         }
         //采购统计查询
         private void button_CGTJCX_Click(object sender, EventArgs e)
@@ -112,16 +114,16 @@ namespace 餐厅采购统计查询系统V2._0
             // it is created.
             GlobalData.ChaXunFenXiMoShi = "采购查询";
             GlobalData.Excel_Sheet = "[采购明细$]";
-            TJCX cKGL = new TJCX();
-            cKGL.ShowDialog();
+            using (TJCX cKGL = new TJCX())
+                cKGL.ShowDialog();
         }
         //使用统计查询
         private void button_SYTJCX_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[使用明细$]";
             GlobalData.ChaXunFenXiMoShi = "使用查询";
-            TJCX cKGL = new TJCX();
-            cKGL.ShowDialog();
+            using (TJCX cKGL = new TJCX())
+                cKGL.ShowDialog();
         }
         #endregion
         #region 获取打开应用程序的当前目录
