@@ -68,44 +68,44 @@ namespace 餐厅采购统计查询系统V2._0
         private void button_CPXX_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[菜品信息$]";
-            using (CPXX cKGL = new CPXX())
-                cKGL.ShowDialog();
+            using (CPXX cPXX = new CPXX())
+                cPXX.ShowDialog();
         }
         //人员及部门
         private void button_RYJBM_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[人员及部门$]";
-            using (RYJBM cKGL = new RYJBM())
-                cKGL.ShowDialog();
+            using (RYJBM rYJBM = new RYJBM())
+                rYJBM.ShowDialog();
         }
         //采购录入
         private void button_CGLR_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[采购明细$]";
-            using (CGLR cKGL = new CGLR())
-                cKGL.ShowDialog();
+            using (CGLR cGLR = new CGLR())
+                cGLR.ShowDialog();
         }
         //使用录入
         private void button_SYLR_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[使用明细$]";
-            using (SYLR cKGL = new SYLR())
-                cKGL.ShowDialog();
+            using (SYLR sYLR = new SYLR())
+                sYLR.ShowDialog();
         }
         //当前库存情况
         private void button_DQKCQK_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[库存情况$]";
-            using (KCGL cKGL = new KCGL())
-                cKGL.ShowDialog();
+            using (KCGL kCGL = new KCGL())
+                kCGL.ShowDialog();
         }
         //建议采购表格
         private void button_JYCGMX_Click(object sender, EventArgs e)
         {
             // This screen reads the same stock sheet as the current stock screen.
             GlobalData.Excel_Sheet = "[库存情况$]";
-            using (JYCGMX cKGL = new JYCGMX())
-                cKGL.ShowDialog();
+            using (JYCGMX jYCGMX = new JYCGMX())
+                jYCGMX.ShowDialog();
         }
         //采购统计查询
         private void button_CGTJCX_Click(object sender, EventArgs e)
@@ -114,16 +114,16 @@ namespace 餐厅采购统计查询系统V2._0
             // it is created.
             GlobalData.ChaXunFenXiMoShi = "采购查询";
             GlobalData.Excel_Sheet = "[采购明细$]";
-            using (TJCX cKGL = new TJCX())
-                cKGL.ShowDialog();
+            using (TJCX tJCX = new TJCX())
+                tJCX.ShowDialog();
         }
         //使用统计查询
         private void button_SYTJCX_Click(object sender, EventArgs e)
         {
             GlobalData.Excel_Sheet = "[使用明细$]";
             GlobalData.ChaXunFenXiMoShi = "使用查询";
-            using (TJCX cKGL = new TJCX())
-                cKGL.ShowDialog();
+            using (TJCX tJCX = new TJCX())
+                tJCX.ShowDialog();
         }
         #endregion
         #region 获取打开应用程序的当前目录
