@@ -4,7 +4,7 @@ namespace 餐厅采购统计查询系统V2._0
 {
     /// <summary>
     /// All members are static, so every form shares one copy; a value set by one form stays in
-    /// place until another form overwrites it. Connection text appears to be built as DbConn_Str1
+    /// place until another form overwrites it. Connection text is built as DbConn_Str1
     /// plus a file path plus DbConn_Str2, using the Jet OLE DB 4.0 provider with the Excel 5.0
     /// extended property, which targets .xls workbooks and 32-bit processes. MuBanHouZhui defaults
     /// to ".xls" to match that provider. The counts, the selected row and the query mode start at
